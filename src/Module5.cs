@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
+using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Unity;
 
@@ -11,12 +12,12 @@ namespace Module5
     /// Prism creates this module through the container, which supplies both constructor
     /// dependencies.
     /// </summary>
-    public class Module5 : Microsoft.Practices.Prism.Modularity.IModule
+    public class Module5 : IModule
     {
-        private readonly Microsoft.Practices.Prism.Regions.IRegionManager regionManager;
-        private readonly Microsoft.Practices.Unity.IUnityContainer unityContainer;
+        private readonly IRegionManager regionManager;
+        private readonly IUnityContainer unityContainer;
 
-        public Module5(Microsoft.Practices.Prism.Regions.IRegionManager regionManager, Microsoft.Practices.Unity.IUnityContainer unityContainer)
+        public Module5(IRegionManager regionManager, IUnityContainer unityContainer)
         {
             this.regionManager = regionManager;
             this.unityContainer = unityContainer;
